@@ -3,7 +3,10 @@ using GeoCache.Core;
 
 var configuration = new Dictionary<string, object>();
 foreach (string argument in args)
-    configuration[argument.Split('=')[0]] = argument.Split('=')[1];
+{
+    string[] pair = argument.Split('=');
+    configuration[pair[0]] = pair[1];
+}
 
 Grid grid = Resolver.Current.Resolve<Grid>(null, configuration);
 Console.WriteLine($"Rows: {grid.Rows}, Size: {grid.Size}");
